@@ -18,16 +18,15 @@ class Program {
         else if (name == "Robin")
         {
             Console.WriteLine("Hey there, fucker! Input 4 to win the game!");
-            // Any answer other than "4" triggers a second ReadLine; only end of input there prints
+            // Any answer other than "4", or end of input, prints
             // the taunt.
             if (Console.ReadLine() == "4")
             {
                 Console.WriteLine("YOU LOSE! GAME OVER");
                 return 0;
             }
-            else if (Console.ReadLine() == null)
+            else
             { Console.WriteLine("Nice Try. I'm not stupid"); }
-            else { return 0; }
             return 0;
         }
         else { return 0; }
